@@ -67,7 +67,7 @@ namespace JalmeNo
             // CheckIn throws instead of returning false, so a caller that treats false as "not
             // checked in" never sees false from the base class and must catch
             // ApplicationException.
-            throw new System.ApplicationException("ChecKIn is not implemented");
+            throw new ApplicationException("ChecKIn is not implemented");
         }
 
         protected virtual string getResult_ItemID()
@@ -114,7 +114,7 @@ namespace JalmeNo
         {
             // Like CheckIn, this throws rather than doing nothing, so a derived scanner that lacks
             // a settings dialog still fails loudly when it is asked to show one.
-            throw new System.ApplicationException("ShowCRMDiscoverySettings is not implemented");
+            throw new ApplicationException("ShowCRMDiscoverySettings is not implemented");
         }
 
     }
